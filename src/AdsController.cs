@@ -22,6 +22,7 @@ public class AdsController : MonoBehaviour {
 
 		//--------INTERSTITIAL INIT--------
 		inter = GameObject.Find("Interstitial").GetComponent<Interstitial>();
+		banner = FindObjectOfType<AdmobBanner>();
 
 
 			// Scene index picks the ad: 0 Heyzap, 1 AdMob interstitial, 2 Unity Ads; 3 and 4 show
