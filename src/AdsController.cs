@@ -75,7 +75,7 @@ public class AdsController : MonoBehaviour {
 
 	IEnumerator ShowAdWhenReady() {
 		// Polls once per frame, with no timeout, until an ad is ready.
-		while (!UnityEngine.Advertisements.Advertisement.isReady(null))
+		while (!UnityEngine.Advertisements.Advertisement.isReady())
 			yield return null;
 	
 		UnityEngine.Advertisements.Advertisement.Show();

@@ -23,7 +23,7 @@ namespace UnityEngine.Advertisements {
 		static bool initialized;
 		public static void Initialize(string gameId) => initialized = true;
 		public static bool IsReady() => initialized;
-		public static bool isReady(string zoneId) => initialized;
+		public static bool isReady() => initialized;
 		public static void Show() => Debug.Log("Unity ad");
 	}
 }
